@@ -1,3 +1,35 @@
+namespace App29
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::App29.App29_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        private global::App29.App29_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::App29.App29_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+    }
+}
+
 namespace App29.App29_XamlTypeInfo
 {
     using global::System;
@@ -1659,6 +1691,165 @@ namespace App29.App29_XamlTypeInfo
             }
 
             return xamlMember;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlSystemBaseType : IXamlType
+    {
+        private string _fullName;
+        private global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        public virtual IXamlType BaseType { get { return null; } }
+
+        public virtual bool IsBindable { get { return false; } }
+
+        public virtual object ActivateInstance()
+        {
+            throw new global::System.InvalidOperationException(_fullName + " cannot be created");
+        }
+
+        public virtual object CreateFromString(string input)
+        {
+            throw new global::System.InvalidOperationException(_fullName + " cannot be created from a string");
+        }
+
+        public virtual global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            return null;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        private XamlTypeInfoProvider _provider;
+        private IXamlType _baseType;
+        private bool _isBindable;
+        private Dictionary<string, string> _memberNames = new Dictionary<string, string>();
+        private Dictionary<string, object> _enumValues = new Dictionary<string, object>();
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        public Func<object> Activator { get; set; }
+
+        public override IXamlType BaseType { get { return _baseType; } }
+
+        public override bool IsBindable { get { return _isBindable; } }
+
+        public override object ActivateInstance()
+        {
+            if (Activator == null)
+            {
+                return base.ActivateInstance();
+            }
+            return Activator();
+        }
+
+        public override object CreateFromString(string input)
+        {
+            object value;
+            if (input != null && _enumValues.TryGetValue(input, out value))
+            {
+                return value;
+            }
+            throw new global::System.ArgumentException("'" + input + "' is not a value of " + FullName);
+        }
+
+        public override global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            string longName;
+            if (name != null && _memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return _baseType == null ? null : _baseType.GetMember(name);
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            _memberNames[shortName] = FullName + "." + shortName;
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            _enumValues[name] = value;
+        }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        private XamlTypeInfoProvider _provider;
+        private string _name;
+        private string _typeName;
+        private bool _isDependencyProperty;
+        private bool _isReadOnly;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _provider = provider;
+            _name = name;
+            _typeName = typeName;
+        }
+
+        public string Name { get { return _name; } }
+
+        public IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public Func<object, object> Getter { get; set; }
+
+        public Action<object, object> Setter { get; set; }
+
+        public void SetIsDependencyProperty()
+        {
+            _isDependencyProperty = true;
+        }
+
+        public void SetIsReadOnly()
+        {
+            _isReadOnly = true;
+        }
+
+        public object GetValue(object instance)
+        {
+            return Getter(instance);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            if (Setter == null)
+            {
+                throw new global::System.InvalidOperationException(_name + " is read-only");
+            }
+            Setter(instance, value);
         }
     }
 }
