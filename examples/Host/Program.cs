@@ -68,13 +68,14 @@ for (var i = 1; i < args.Length; i++)
 }
 return 0;
 
-// Turns a member's text into its type: an enum's through that type, anything else as Convert does.
+// Turns a member's text into its type: an enum's through that type, or by its name when the type has
+// no base type (a framework enum, which the parser converts itself), anything else as Convert does.
 static object FromText(IXamlType memberType, string text)
 {
     var type = memberType.UnderlyingType;
     if (type.IsEnum)
     {
-        return memberType.CreateFromString(text);
+        return memberType.BaseType != null ? memberType.CreateFromString(text) : Enum.Parse(type, text);
     }
     return Convert.ChangeType(text, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
 }
