@@ -64,7 +64,16 @@ for (var i = 1; i < args.Length; i++)
         }
         member.SetValue(instance, value);
     }
-    Console.WriteLine(member.Name + " = " + Convert.ToString(member.GetValue(instance), CultureInfo.InvariantCulture));
+    object current;
+    try
+    {
+        current = member.GetValue(instance);
+    }
+    catch (FormatException e)
+    {
+        return Fail(member.Name + " cannot be read: " + e.Message);
+    }
+    Console.WriteLine(member.Name + " = " + Convert.ToString(current, CultureInfo.InvariantCulture));
 }
 return 0;
 
