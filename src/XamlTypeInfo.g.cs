@@ -523,22 +523,22 @@ namespace App29.App29_XamlTypeInfo
                 if (_otherProviders == null)
                 {
                     _otherProviders = new List<IXamlMetadataProvider>();
-                    IXamlMetadataProvider readerProvider;
+                    IXamlMetadataProvider provider;
 
-                    readerProvider = new global::Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(readerProvider);
+                    provider = new global::Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo.XamlMetaDataProvider();
+                    _otherProviders.Add(provider);
 
-                    readerProvider = new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(readerProvider);
+                    provider = new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo.XamlMetaDataProvider();
+                    _otherProviders.Add(provider);
 
-                    readerProvider = new global::Telerik.UI.Xaml.Controls.Grid.Grid_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(readerProvider);
+                    provider = new global::Telerik.UI.Xaml.Controls.Grid.Grid_XamlTypeInfo.XamlMetaDataProvider();
+                    _otherProviders.Add(provider);
 
-                    readerProvider = new global::Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(readerProvider);
+                    provider = new global::Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo.XamlMetaDataProvider();
+                    _otherProviders.Add(provider);
 
-                    readerProvider = new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(readerProvider);
+                    provider = new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo.XamlMetaDataProvider();
+                    _otherProviders.Add(provider);
 
                 }
 
